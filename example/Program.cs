@@ -1,0 +1,1 @@
+PhotoUtil.PhotoUtil.TakePhoto(() => System.Console.WriteLine("Photo taken"));
