@@ -84,5 +84,9 @@ namespace UnityEngine
             new JpegImage(rows, Colorspace.RGB).WriteJpeg(stream);
             return stream.ToArray();
         }
+
+        public static void Destroy(object obj)
+        {
+        }
     }
 }
